@@ -27,5 +27,16 @@ namespace XD.Tests
         {
             Assert.Equal("The entered flag could not be found: -O" + Environment.NewLine, Run("in.xd", "-O", "out.xd"));
         }
+
+        [Fact]
+        public void OutputFlagWritesInputToOutput()
+        {
+            string input = Path.GetTempFileName(), output = Path.GetTempFileName();
+            File.WriteAllText(input, "first line\nsecond line\n");
+
+            Run(input, "-o", output);
+
+            Assert.Equal(File.ReadAllBytes(input), File.ReadAllBytes(output));
+        }
     }
 }

@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 
 namespace XD.Flags
 {
@@ -12,6 +13,10 @@ namespace XD.Flags
 
         public override void Execute(string[] args)
         {
+            Program.INPUT_FILE = args[0];
+            Program.OUTPUT_FILE = args[2];
+
+            File.Copy(Program.INPUT_FILE, Program.OUTPUT_FILE, true);
         }
     }
 }
